@@ -19,5 +19,15 @@ namespace Migrations.Sqlite.Data.Migrations
         public AddCustomerShippingAddress()
         {
         }
+
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "ShippingAddress",
+                table: "Customer",
+                type: "TEXT",
+                nullable: true);
+        }
     }
 }

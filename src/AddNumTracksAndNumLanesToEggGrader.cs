@@ -11,5 +11,22 @@ namespace Migrations.Sqlite.Data.Migrations
     [Migration("20250620145230_AddNumTracksAndNumLanesToEggGrader")]
     public partial class AddNumTracksAndNumLanesToEggGrader : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>(
+                name: "NumTracks",
+                table: "EggGrader",
+                type: "INTEGER",
+                nullable: false,
+                defaultValue: 0);
+
+            migrationBuilder.AddColumn<int>(
+                name: "NumLanes",
+                table: "EggGrader",
+                type: "INTEGER",
+                nullable: false,
+                defaultValue: 0);
+        }
     }
 }

@@ -9,6 +9,8 @@ using Microsoft.EntityFrameworkCore.Migrations;
 using Shared.Data.DbContexts;
 
 /// <inheritdoc />
+[DbContext(typeof(AppDbContext))]
+[Migration("20250915120000_RenameEggTransportTerminalScreen")]
 public partial class RenameEggTransportTerminalScreen : Migration
 {
 	/// <inheritdoc />

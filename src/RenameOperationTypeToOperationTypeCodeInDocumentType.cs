@@ -11,5 +11,13 @@ namespace Migrations.Sqlite.Data.Migrations
     [Migration("20250616171436_RenameOperationTypeToOperationTypeCodeInDocumentType")]
     public partial class RenameOperationTypeToOperationTypeCodeInDocumentType : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.RenameColumn(
+                name: "OperationType",
+                table: "DocumentType",
+                newName: "OperationTypeCode");
+        }
     }
 }
