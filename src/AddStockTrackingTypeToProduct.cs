@@ -6,7 +6,7 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.Sqlite.Data.Migrations
 {
-    [DbContextAttribute(typeof(AppDbContext))]
+    [DbContext(typeof(AppDbContext))]
     [Migration("20250506105913_AddStockTrackingTypeToProduct")]
     public partial class AddStockTrackingTypeToProduct : Migration
     {
